@@ -20,6 +20,8 @@ public sealed partial class MainForm
 		this.notifyIcon.Icon = this.Icon;
 		this.notifyIcon.Visible = true;
 		this.label.Text = "ThumbsPlus path";
+		this.textBox.Text = this.settings.GetThumbsPlusPath();
+		this.textBox.TextChanged += (sender, e) => this.settings.SetThumbsPlusPath(this.textBox.Text);
 		this.Controls.AddRange(new Control[] { this.button4, this.button3, this.button2, this.button1, this.textBox, this.label });
 		foreach (Control control in this.Controls)
 		{
