@@ -15,7 +15,11 @@ public sealed partial class MainForm
 		this.button4 = new Button();
 		this.notifyIcon = new NotifyIcon(this.components);
 		this.contextMenuStrip = new ContextMenuStrip(this.components);
-		this.contextMenuStrip.Items.AddRange(new ToolStripItem[] { this.menuItem1 = new ToolStripMenuItem(), this.menuSeparator = new ToolStripSeparator(), this.menuItem2 = new ToolStripMenuItem(), this.menuItem3 = new ToolStripMenuItem() });
+		this.menuItem1 = new ToolStripMenuItem();
+		this.menuSeparator = new ToolStripSeparator();
+		this.menuItem2 = new ToolStripMenuItem();
+		this.menuItem3 = new ToolStripMenuItem();
+		this.contextMenuStrip.Items.AddRange(new ToolStripItem[] { this.menuItem1, this.menuSeparator, this.menuItem2, this.menuItem3 });
 		this.notifyIcon.ContextMenuStrip = this.contextMenuStrip;
 		this.notifyIcon.Icon = this.Icon;
 		this.notifyIcon.Visible = true;
